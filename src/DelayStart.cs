@@ -1,0 +1,26 @@
+[global::System.Serializable]
+public partial class DelayStart : global::UnityEngine.MonoBehaviour {
+    public DelayStart() {
+    }
+    public virtual void Start() => start_time = global::UnityEngine.Time.time + delay_time;
+    public virtual void OnEnable() {
+        // Re-arm the delay on each enable.
+        start_time = global::UnityEngine.Time.time + delay_time;
+        if (enable_to_restart && (global::UnityEngine.Object)this.animation != (global::UnityEngine.Object)null && (global::UnityEngine.Object)this.animation.clip != (global::UnityEngine.Object)null) {
+            // Rewind to frame zero, enable the state just long enough to Sample the pose, then
+            // disable so nothing plays before the delay.
+            this.animation[((global::UnityEngine.Object)this.animation.clip).name].time = (float)0;
+            this.animation[((global::UnityEngine.Object)this.animation.clip).name].enabled = true;
+            this.animation.Sample();
+            this.animation[((global::UnityEngine.Object)this.animation.clip).name].enabled = false;
+        }
+    }
+    public virtual void Update() {
+        // Zero means no pending play, so the animation plays once per Start or OnEnable and then
+        // waits. A start_time landing exactly on zero would never fire.
+        if (start_time != 0 && !(global::UnityEngine.Time.time < start_time)) {
+            if ((global::UnityEngine.Object)this.animation != (global::UnityEngine.Object)null) this.animation.Play();
+            start_time = 0;
+        }
+    }
+}
