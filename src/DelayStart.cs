@@ -1,5 +1,8 @@
 [global::System.Serializable]
 public partial class DelayStart : global::UnityEngine.MonoBehaviour {
+    public float delay_time;
+    public bool enable_to_restart;
+    private float start_time;
     public DelayStart() {
     }
     public virtual void Start() => start_time = global::UnityEngine.Time.time + delay_time;
