@@ -9,7 +9,7 @@ public partial class DelayStart : global::UnityEngine.MonoBehaviour {
     public virtual void OnEnable() {
         // Re-arm the delay on each enable.
         start_time = global::UnityEngine.Time.time + delay_time;
-        if (enable_to_restart && (global::UnityEngine.Object)this.animation != (global::UnityEngine.Object)null && (global::UnityEngine.Object)this.animation.clip != (global::UnityEngine.Object)null) {
+        if (enable_to_restart && this.animation != null && this.animation.clip != null) {
             // Rewind to frame zero, enable the state just long enough to Sample the pose, then
             // disable so nothing plays before the delay.
             this.animation[((global::UnityEngine.Object)this.animation.clip).name].time = (float)0;
@@ -22,7 +22,7 @@ public partial class DelayStart : global::UnityEngine.MonoBehaviour {
         // Zero means no pending play, so the animation plays once per Start or OnEnable and then
         // waits. A start_time landing exactly on zero would never fire.
         if (start_time != 0 && !(global::UnityEngine.Time.time < start_time)) {
-            if ((global::UnityEngine.Object)this.animation != (global::UnityEngine.Object)null) this.animation.Play();
+            if (this.animation != null) this.animation.Play();
             start_time = 0;
         }
     }
